@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml;
+using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 
@@ -32,7 +33,7 @@ namespace cplasnfrcst_.Tests
         [Theory, MemberData(nameof(Callouts))]
         public void ScreenRequestsAnswerTheirDefaults(string name)
         {
-            dynamic callout = Create(name);
+            IILBO callout = (IILBO)Create(name);
             XmlNode screen = Screen();
             Assert.Null(callout.GetControl("btnSave"));
             Assert.Equal("", callout.GetDataItem("link", "item", 1L));
@@ -50,9 +51,8 @@ namespace cplasnfrcst_.Tests
         [Theory, MemberData(nameof(Callouts))]
         public void TasksAndPreProcessesAnswerTrue(string name)
         {
-            dynamic callout = Create(name);
-            string targetUrl = "unset";
-            Assert.True(callout.PerformTask("btnSave", "click", "details", out targetUrl));
+            IILBO callout = (IILBO)Create(name);
+            Assert.True(callout.PerformTask("btnSave", "click", "details", out string targetUrl));
             Assert.Equal("", targetUrl);
             Assert.True(callout.PreProcess1());
             Assert.True(callout.PreProcess2());
@@ -62,7 +62,7 @@ namespace cplasnfrcst_.Tests
         [Theory, MemberData(nameof(Callouts))]
         public void ContextValueIsTakenAndAnswersTrue(string name)
         {
-            dynamic callout = Create(name);
+            IILBO callout = (IILBO)Create(name);
             callout.SetContextValue("ctx", "value");
             Assert.Equal(true, callout.GetContextValue("ctx"));
         }
