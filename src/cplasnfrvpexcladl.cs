@@ -25,12 +25,10 @@ namespace cplasnfrcst_
         /// </summary>
         public IControl GetControl(string sControlID)
         {
-            IControl oControl = default(IControl);
             try
             {
-                // default(IControl) is null, because IControl is an interface type. Callers always
-                // receive null from this method.
-                return oControl;
+                // Callers always receive null from this method.
+                return null;
             }
             catch (Exception exx)
             {
@@ -51,14 +49,10 @@ namespace cplasnfrcst_
         /// </summary>
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
-            // The value starts as the empty string and is never changed. An empty string, not
-            // null, is the answer for every item and instance.
-            string sDataItemValue = "";
             try
             {
-                // The value is set again to the same empty string before it is returned.
-                sDataItemValue = "";
-                return sDataItemValue;
+                // An empty string, not null, is the answer for every item and instance.
+                return "";
             }
             catch (Exception exx)
             {
@@ -141,8 +135,7 @@ namespace cplasnfrcst_
             }
             catch (Exception exx)
             {
-                string argsParam = string.Concat("ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")");
-                FillMessageObject(argsParam, "ILBO0009", exx.Message);
+                FillMessageObject(string.Concat("ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 throw new Exception(exx.Message, exx);
             };
         }
@@ -155,11 +148,10 @@ namespace cplasnfrcst_
         {
             // By default each data item reports one instance. Callers that loop over instances
             // will therefore make exactly one pass.
-            long iInstance = 1;
             try
             {
                 // Returns the default count of 1.
-                return iInstance;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -280,10 +272,9 @@ namespace cplasnfrcst_
         /// </summary>
         public string GetDisplayURL(string sTabName)
         {
-            string sDisplayURL = "";
             try
             {
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -671,10 +662,9 @@ namespace cplasnfrcst_
         /// </summary>
         public IControl GetControl_Start(ref Dictionary<string, object> htContextItems,ref string sControlID)
         {
-            IControl oControl = default(IControl);
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -685,10 +675,9 @@ namespace cplasnfrcst_
 
         public IControl GetControl_Start(ref Hashtable htContextItems,ref string sControlID)
         {
-            IControl oControl = default(IControl);
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -703,10 +692,9 @@ namespace cplasnfrcst_
         /// </summary>
         public IControl GetControl_End(ref Dictionary<string, object> htContextItems,ref string sControlID)
         {
-            IControl oControl = default(IControl);
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -716,10 +704,9 @@ namespace cplasnfrcst_
         }
         public IControl GetControl_End(ref Hashtable htContextItems,ref string sControlID)
         {
-            IControl oControl = default(IControl);
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -734,10 +721,9 @@ namespace cplasnfrcst_
         /// </summary>
         public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems,ref string sControlID, ref Exception exx)
         {
-            IControl oControl = default(IControl);
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -747,10 +733,9 @@ namespace cplasnfrcst_
         }
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems,ref string sControlID, ref Exception exx)
         {
-            IControl oControl = default(IControl);
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -767,11 +752,9 @@ namespace cplasnfrcst_
         /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
-            string sDataItemValue = "";
             try
             {
-                sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -781,11 +764,9 @@ namespace cplasnfrcst_
         }
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sDataItemValue = "";
             try
             {
-                sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -800,11 +781,9 @@ namespace cplasnfrcst_
         /// </summary>
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
-            string sDataItemValue = "";
             try
             {
-                sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -814,11 +793,9 @@ namespace cplasnfrcst_
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sDataItemValue = "";
             try
             {
-                sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -835,11 +812,9 @@ namespace cplasnfrcst_
         /// </summary>
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
-            string sDataItemValue = "";
             try
             {
-                sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -849,11 +824,9 @@ namespace cplasnfrcst_
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems,ref Exception exx)
         {
-            string sDataItemValue = "";
             try
             {
-                sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -869,10 +842,9 @@ namespace cplasnfrcst_
         /// </summary>
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
-            long iInstance = 1;
             try
             {
-                return iInstance;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -882,10 +854,9 @@ namespace cplasnfrcst_
         }
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long iInstance = 1;
             try
             {
-                return iInstance;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -901,10 +872,9 @@ namespace cplasnfrcst_
         /// </summary>
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
-            long iInstance = 1;
             try
             {
-                return iInstance;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -914,10 +884,9 @@ namespace cplasnfrcst_
         }
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long iInstance = 1;
             try
             {
-                return iInstance;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -934,10 +903,9 @@ namespace cplasnfrcst_
         /// </summary>
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
-            long iInstance = 1;
             try
             {
-                return iInstance;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -947,10 +915,9 @@ namespace cplasnfrcst_
         }
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems,ref Exception exx)
         {
-            long iInstance = 1;
             try
             {
-                return iInstance;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -1100,8 +1067,7 @@ namespace cplasnfrcst_
             }
             catch (Exception exx)
             {
-                string argsParam = string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")");
-                FillMessageObject(argsParam, "ILBO0009", exx.Message);
+                FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 // Unlike most hooks, the PerformTask_* hooks report a failure by returning false
                 // after recording the message and do not rethrow. The runtime therefore sees a
                 // false result rather than an exception, and the exception is consumed here.
@@ -1117,8 +1083,7 @@ namespace cplasnfrcst_
             }
             catch (Exception exx)
             {
-                string argsParam = string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")");
-                FillMessageObject(argsParam, "ILBO0009", exx.Message);
+                FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
             };
         }
@@ -1138,8 +1103,7 @@ namespace cplasnfrcst_
             }
             catch (Exception exx)
             {
-                string argsParam = string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")");
-                FillMessageObject(argsParam, "ILBO0009", exx.Message);
+                FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
             };
         }
@@ -1152,8 +1116,7 @@ namespace cplasnfrcst_
             }
             catch (Exception exx)
             {
-                string argsParam = string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")");
-                FillMessageObject(argsParam, "ILBO0009", exx.Message);
+                FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
             };
         }
@@ -1171,8 +1134,7 @@ namespace cplasnfrcst_
             }
             catch (Exception exx)
             {
-                string argsParam = string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")");
-                FillMessageObject(argsParam, "ILBO0009", exx.Message);
+                FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
             };
         }
@@ -1185,8 +1147,7 @@ namespace cplasnfrcst_
             }
             catch (Exception exx)
             {
-                string argsParam = string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")");
-                FillMessageObject(argsParam, "ILBO0009", exx.Message);
+                FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
             };
         }
@@ -1207,8 +1168,7 @@ namespace cplasnfrcst_
             }
             catch (Exception exx)
             {
-                string argsParam = string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")");
-                FillMessageObject(argsParam, "ILBO0009", exx.Message);
+                FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
             };
         }
@@ -1221,8 +1181,7 @@ namespace cplasnfrcst_
             }
             catch (Exception exx)
             {
-                string argsParam = string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")");
-                FillMessageObject(argsParam, "ILBO0009", exx.Message);
+                FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
             };
         }
@@ -1242,8 +1201,7 @@ namespace cplasnfrcst_
             }
             catch (Exception exx)
             {
-                string argsParam = string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")");
-                FillMessageObject(argsParam, "ILBO0009", exx.Message);
+                FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
             };
         }
@@ -1256,8 +1214,7 @@ namespace cplasnfrcst_
             }
             catch (Exception exx)
             {
-                string argsParam = string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")");
-                FillMessageObject(argsParam, "ILBO0009", exx.Message);
+                FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
             };
         }
@@ -1276,8 +1233,7 @@ namespace cplasnfrcst_
             }
             catch (Exception exx)
             {
-                string argsParam = string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")");
-                FillMessageObject(argsParam, "ILBO0009", exx.Message);
+                FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
             };
         }
@@ -1290,8 +1246,7 @@ namespace cplasnfrcst_
             }
             catch (Exception exx)
             {
-                string argsParam = string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")");
-                FillMessageObject(argsParam, "ILBO0009", exx.Message);
+                FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
             };
         }
@@ -2085,10 +2040,9 @@ namespace cplasnfrcst_
         /// </summary>
         public string GetDisplayURL_Start(ref string sTabName)
         {
-          string sDisplayURL = "";
             try
             {
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2102,10 +2056,9 @@ namespace cplasnfrcst_
         /// </summary>
         public string GetDisplayURL_End(ref string sTabName)
         {
-          string sDisplayURL = "";
             try
             {
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2122,10 +2075,9 @@ namespace cplasnfrcst_
         /// </summary>
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
         {
-          string sDisplayURL = "";
             try
             {
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
