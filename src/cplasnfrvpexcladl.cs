@@ -5,7 +5,7 @@ using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using Plf.Ramco.WebCallout.Interface;
-using System.Collections.Generic ;
+using System.Collections.Generic;
 
 namespace cplasnfrcst_
 {
@@ -41,7 +41,7 @@ namespace cplasnfrcst_
                 // type see only Exception here and must look at InnerException to find the
                 // original.
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
                 
         /// <summary>
@@ -61,7 +61,7 @@ namespace cplasnfrcst_
                 // sDataItemName = "X", nInstance = 2).
                 FillMessageObject(string.Concat("ep_ui_prf : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"), "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         
         
@@ -137,7 +137,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
 
         /// <summary>
@@ -400,7 +400,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : InitializeControls()", "ILBO0001", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         public void InitializeControls_Start(ref Hashtable htContextItems)
         {
@@ -411,7 +411,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : InitializeControls()", "ILBO0001", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         /// <summary>
         /// Hook at the end of control initialization. It uses the same label and code as the start
@@ -426,7 +426,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : InitializeControls()", "ILBO0001", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         public void InitializeControls_End(ref Hashtable htContextItems)
         {
@@ -437,7 +437,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : InitializeControls()", "ILBO0001", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         /// <summary>
         /// The error-handler hook receives the original exception as ref exx, so the catch variable
@@ -453,7 +453,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : InitializeControls()", "ILBO0001", exx1.Message);
                 throw new Exception(exx1.Message, exx1);
-            };
+            }
         }
         /// <summary>
         /// The Hashtable form of the InitializeControls error hook. It leaves the ref exception
@@ -468,7 +468,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : InitializeControls()", "ILBO0001", exx1.Message);
                 throw new Exception(exx1.Message, exx1);
-            };
+            }
         }
         /// <summary>
         /// Hook at the start of control reset. It does nothing, and on failure it records ILBO0002.
@@ -482,7 +482,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : ResetControls()", "ILBO0002", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
 
         public void ResetControls_Start(ref Hashtable htContextItems)
@@ -494,7 +494,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : ResetControls()", "ILBO0002", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
 
 
@@ -510,7 +510,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : ResetControls()", "ILBO0002", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         public void ResetControls_End(ref Hashtable htContextItems)
         {
@@ -521,7 +521,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : ResetControls()", "ILBO0002", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         /// <summary>
         /// Error hook for control reset. It leaves the incoming exception as it was, and its own
@@ -536,7 +536,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : ResetControls()", "ILBO0002", exx1.Message);
                 throw new Exception(exx1.Message, exx1);
-            };
+            }
         }
         public void ResetControls_ErrHdlr(ref Hashtable htContextItems,ref Exception exx)
         {
@@ -547,7 +547,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : ResetControls()", "ILBO0002", exx1.Message);
                 throw new Exception(exx1.Message, exx1);
-            };
+            }
         }
 
         /// <summary>
@@ -562,7 +562,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : AddViewInfo()", "ILBO0003", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         public void AddViewInfo_Start(ref Hashtable htContextItems)
         {
@@ -573,7 +573,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : AddViewInfo()", "ILBO0003", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
 
 
@@ -590,7 +590,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : AddViewInfo()", "ILBO0003", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         public void AddViewInfo_After_Context(ref Hashtable htContextItems,ref ISessionManager ISManager, ref IContext ISMContext)
         {
@@ -601,7 +601,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : AddViewInfo()", "ILBO0003", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         
         /// <summary>
@@ -616,7 +616,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : AddViewInfo()", "ILBO0003", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
         {
@@ -627,7 +627,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : AddViewInfo()", "ILBO0003", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         /// <summary>
         /// Error hook for AddViewInfo. All four ref arguments, including the exception, are left as
@@ -642,7 +642,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : AddViewInfo()", "ILBO0003", exx1.Message);
                 throw new Exception(exx1.Message, exx1);
-            };
+            }
         }
         public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems,ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
         {
@@ -653,7 +653,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject("cplasnfrvpexcladl : AddViewInfo()", "ILBO0003", exx1.Message);
                 throw new Exception(exx1.Message, exx1);
-            };
+            }
         }
 
         /// <summary>
@@ -670,7 +670,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetControl(sControlID = \"", sControlID, "\")"), "ILBO0004", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
 
         public IControl GetControl_Start(ref Hashtable htContextItems,ref string sControlID)
@@ -683,7 +683,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetControl(sControlID = \"", sControlID, "\")"), "ILBO0004", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
 
 
@@ -700,7 +700,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetControl(sControlID = \"", sControlID, "\")"), "ILBO0004", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         public IControl GetControl_End(ref Hashtable htContextItems,ref string sControlID)
         {
@@ -712,7 +712,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetControl(sControlID = \"", sControlID, "\")"), "ILBO0004", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
 
 
@@ -729,7 +729,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetControl(sControlID = \"", sControlID, "\")"), "ILBO0004", exx1.Message);
                 throw new Exception(exx1.Message, exx1);
-            };
+            }
         }
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems,ref string sControlID, ref Exception exx)
         {
@@ -741,7 +741,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetControl(sControlID = \"", sControlID, "\")"), "ILBO0004", exx1.Message);
                 throw new Exception(exx1.Message, exx1);
-            };
+            }
         }
 
 
@@ -760,7 +760,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"), "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
@@ -772,7 +772,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"), "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
 
         
@@ -789,7 +789,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"), "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
@@ -801,7 +801,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"), "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
 
 
@@ -820,7 +820,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"), "ILBO0005", exx1.Message);
                 throw new Exception(exx1.Message, exx1);
-            };
+            }
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems,ref Exception exx)
         {
@@ -832,7 +832,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"), "ILBO0005", exx1.Message);
                 throw new Exception(exx1.Message, exx1);
-            };
+            }
         }
 
 
@@ -850,7 +850,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")"), "ILBO0006", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
@@ -862,7 +862,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")"), "ILBO0006", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
 
 
@@ -880,7 +880,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")"), "ILBO0006", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
@@ -892,7 +892,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")"), "ILBO0006", exx.Message);
                 throw new Exception(exx.Message, exx);
-            };
+            }
         }
 
 
@@ -911,7 +911,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")"), "ILBO0006", exx1.Message);
                 throw new Exception(exx1.Message, exx1);
-            };
+            }
         }
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems,ref Exception exx)
         {
@@ -923,7 +923,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")"), "ILBO0006", exx1.Message);
                 throw new Exception(exx1.Message, exx1);
-            };
+            }
         }
 
 
@@ -1072,7 +1072,7 @@ namespace cplasnfrcst_
                 // after recording the message and do not rethrow. The runtime therefore sees a
                 // false result rather than an exception, and the exception is consumed here.
                 return false;
-            };
+            }
         }
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
         {
@@ -1085,7 +1085,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
-            };
+            }
         }
 
 
@@ -1105,7 +1105,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
-            };
+            }
         }
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
@@ -1118,7 +1118,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
-            };
+            }
         }
 
 
@@ -1136,7 +1136,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
-            };
+            }
         }
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
@@ -1149,7 +1149,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
-            };
+            }
         }
 
 
@@ -1170,7 +1170,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
-            };
+            }
         }
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
@@ -1183,7 +1183,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
-            };
+            }
         }
 
 
@@ -1203,7 +1203,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
-            };
+            }
         }
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
@@ -1216,7 +1216,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
-            };
+            }
         }
 
 
@@ -1235,7 +1235,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
-            };
+            }
         }
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
         {
@@ -1248,7 +1248,7 @@ namespace cplasnfrcst_
             {
                 FillMessageObject(string.Concat("cplasnfrvpexcladl : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", exx.Message);
                 return false;
-            };
+            }
         }
 
 
