@@ -2086,15 +2086,15 @@ namespace cplasnfrcst_
                 // The session manager is read from the ASP.NET session under the key
                 // "SessionManager". Outside a web request, or before the runtime has stored that
                 // entry, this lookup fails, and the empty catch below absorbs the failure.
-                ISessionManager sm = ((ISessionManager)HttpContext.Current.Session["SessionManager"]);
+                ISessionManager sm = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 // The message object comes from the session manager, so messages added here reach
                 // the same list the runtime shows to the user.
-                IMessage I = sm.GetMessageObject();
+                IMessage msg = sm.GetMessageObject();
                 // Arguments go in this order: error code, exception text, method description, an
                 // empty string and the literal "5". The method description is the "prefix :
                 // Method(args)" text each caller builds, so the user sees which hook failed and
                 // with what inputs.
-                I.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                msg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
